@@ -268,7 +268,7 @@ namespace notary_price
             if (txt_s.Text == "") return;
             // The serial must match the value derived from this machine's hardware id, so it
             // cannot be reused on another machine.
-            if (HardwareFingerprint.get_kljelr(txt_hardware_id.Text) == txt_s.Text && checkBox_s_daram.Checked)
+            if (HardwareFingerprint.HashText(txt_hardware_id.Text) == txt_s.Text && checkBox_s_daram.Checked)
             {
                 notary_price.Properties.Settings.Default.SavedUser = txt_s.Text;
                 notary_price.Properties.Settings.Default.Save();

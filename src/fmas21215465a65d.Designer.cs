@@ -279,6 +279,79 @@ namespace notary_price
             Process.Start("https://notarytools.example/contact/");
         }
 
+        private void Btn_codeposti_ayanClick(object sender, EventArgs e)
+        {
+            Process.Start("https://postcode.example/");
+        }
+
+        private void Btn_address_ayanClick(object sender, EventArgs e)
+        {
+            Process.Start("https://address.example/");
+        }
+
+        private void Btn_ttafsili_ayanClick(object sender, EventArgs e)
+        {
+            Process.Start("https://tarh-tafsili.example/");
+        }
+
+        private void Btn_maptehran_ayanClick(object sender, EventArgs e)
+        {
+            Process.Start("https://map-tehran.example/");
+        }
+
+        private void Btn_bolokoradif_ayanClick(object sender, EventArgs e)
+        {
+            Process.Start("https://block-radif.example/");
+        }
+
+        private void btn_bimename_mohasebe_vnaghlie_Click(object sender, EventArgs e)
+        {
+            Process.Start("https://bimename.example/");
+        }
+
+        private void btn_search_kod_unic_mohasebe_vnaghlie_Click(object sender, EventArgs e)
+        {
+            Process.Start("https://bimename.example/kod-yekta/");
+        }
+
+        private void btn_avarez_mohasebe_vnaghlie_Click(object sender, EventArgs e)
+        {
+            Process.Start("https://avarez.example/");
+        }
+
+        private void btn_garime_mohasebe_vnaghlie_Click(object sender, EventArgs e)
+        {
+            Process.Start("https://jarime.example/");
+        }
+
+        private void btn_run_anydesk_Click(object sender, EventArgs e)
+        {
+            Process.Start("AnyDesk.exe");
+        }
+
+        private void btn_reset_iexplorer_Click(object sender, EventArgs e)
+        {
+            Process.Start("RunDll32.exe", "InetCpl.cpl,ResetIEtoDefaults");
+        }
+
+        private void btn_clean_catch_iexplorer_Click(object sender, EventArgs e)
+        {
+            Process.Start("RunDll32.exe", "InetCpl.cpl,ClearMyTracksByProcess 8");
+        }
+
+        private void btn_clean_catch_silverlight_Click(object sender, EventArgs e)
+        {
+            System.IO.DirectoryInfo silverlight = new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "AppData", "LocalLow", "Microsoft", "Silverlight"));
+            if (!silverlight.Exists) return;
+            foreach (System.IO.FileInfo file in silverlight.GetFiles()) file.Delete();
+            foreach (System.IO.DirectoryInfo dir in silverlight.GetDirectories()) dir.Delete(true);
+        }
+
+        private void btn_off_on_firewall_Click(object sender, EventArgs e)
+        {
+            Process.Start("netsh", "advfirewall set allprofiles state off");
+        }
+
         private void btn_exit_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Application.Exit();
@@ -393,6 +466,7 @@ namespace notary_price
             this.lbl_maliat_mohasebe_mali.Text = "%" + this.numeric_maliat_tab_setting.Value.ToString() + " مالیات بر ارزش افزوده";
             this.lbl_maliat_mohasebe_vnaghlie.Text = "%" + this.numeric_maliat_tab_setting.Value.ToString() + " مالیات بر ارزش افزوده";
             global::notary_price.Properties.Settings.Default.setting = this.numeric_maliat_tab_setting.Value.ToString() + "," + this.numeric_haghsabt_tab_setting.Value.ToString() + "," + this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
+            global::notary_price.Properties.Settings.Default.Save();
         }
 
         private void lbl_maliat_mohasebe_mali_Click(object sender, EventArgs e)

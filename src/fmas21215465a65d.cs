@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
@@ -7,6 +8,15 @@ namespace notary_price
 {
     public partial class fmas21215465a65d : Form
     {
+        public static bool IsEnabled = false;
+        public static System.Data.DataTable dt_ram;
+        public static System.Security.Cryptography.Aes asw1;
+
+        public fmas21215465a65d()
+        {
+            InitializeComponent();
+        }
+
         // محاسبه تب عوارض و محاسبات مالی
 
         private void sum_tab_mohasebe_mali()
@@ -668,6 +678,131 @@ namespace notary_price
             catch { }
         }
 
+        private void FormLoad(object sender, EventArgs e)
+        {
+            // "VAT,registration base,e-issue fee", as the settings handlers write it.
+            if (Properties.Settings.Default.setting != "")
+            {
+                string[] setting = Properties.Settings.Default.setting.Split(',');
+                numeric_maliat_tab_setting.Value = Convert.ToDecimal(setting[0]);
+                numeric_haghsabt_tab_setting.Value = Convert.ToDecimal(setting[1]);
+                numeric_sabtelectroniki_sanad_tab_setting.Value = Convert.ToDecimal(setting[2]);
+            }
+            if (Properties.Settings.Default.type_mablagh == "toman")
+                radio_toman_setting.Checked = true;
+            if (!Properties.Settings.Default.color_custom.IsEmpty)
+            {
+                foreach (TabPage tc in tabControl1.TabPages)
+                {
+                    tc.BackColor = Properties.Settings.Default.color_custom;
+                }
+            }
+            lbl_version.Text = Application.ProductVersion;
+        }
+
+        private void HandleShortcutKeys(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) btn_exit_Click(sender, e);
+            if (e.Control && e.KeyCode == Keys.O) Process.Start("explorer.exe", Application.StartupPath);
+            // The clear, save and print buttons of the selected tab are found by name.
+            string button = "";
+            if (e.KeyCode == Keys.F9) button = "btn_pakon";
+            if (e.Control && e.KeyCode == Keys.S) button = "btn_save";
+            if (e.Control && e.KeyCode == Keys.P) button = "btn_print";
+            if (button == "") return;
+            foreach (Control control in tabControl1.SelectedTab.Controls)
+            {
+                if (control is Button && control.Name.StartsWith(button))
+                    ((Button)control).PerformClick();
+            }
+        }
+
+        private void DigitOnlyKeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)13) SendKeys.Send("{tab}");
+            else if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void btn_pakon_tab_mohasebe_mali_Click(object sender, EventArgs e)
+        {
+            FormHelper._pakon(tabPage_mohasebe_asnadmali);
+        }
+
+        private void btn_pakon_vnaghlie_Click(object sender, EventArgs e)
+        {
+            FormHelper._pakon(tabpage_mohasebe_vnaghli);
+        }
+
+        private void btn_pakon_ayan_Click(object sender, EventArgs e)
+        {
+            FormHelper._pakon(tabPage_mohasebe_metragh_ayan);
+        }
+
+        private void btn_save_tab_mohasebe_mali_Click(object sender, EventArgs e)
+        {
+            print_and_save_pic_form.save(tabPage_mohasebe_asnadmali);
+        }
+
+        private void btn_save_vnaghlie_Click(object sender, EventArgs e)
+        {
+            print_and_save_pic_form.save(tabpage_mohasebe_vnaghli);
+        }
+
+        private void btn_save_ayan_Click(object sender, EventArgs e)
+        {
+            print_and_save_pic_form.save(tabPage_mohasebe_metragh_ayan);
+        }
+
+        private void btn_print_tab_mohasebe_mali_Click(object sender, EventArgs e)
+        {
+            print_and_save_pic_form.print(tabPage_mohasebe_asnadmali);
+        }
+
+        private void btn_print_vnaghlie_Click(object sender, EventArgs e)
+        {
+            print_and_save_pic_form.print(tabpage_mohasebe_vnaghli);
+        }
+
+        private void btn_print_ayan_Click(object sender, EventArgs e)
+        {
+            print_and_save_pic_form.print(tabPage_mohasebe_metragh_ayan);
+        }
+
+        // The window has no border: the top bar drags it.
+        private bool drag_notify = false;
+        private System.Drawing.Point start_notify;
+
+        private void lbl_notify_MouseDown(object sender, MouseEventArgs e)
+        {
+            drag_notify = e.Button == MouseButtons.Left;
+            start_notify = e.Location;
+        }
+
+        private void lbl_notify_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (drag_notify)
+                Location = new System.Drawing.Point(Location.X + e.X - start_notify.X, Location.Y + e.Y - start_notify.Y);
+        }
+
+        private void lbl_notify_MouseUp(object sender, MouseEventArgs e)
+        {
+            drag_notify = false;
+        }
+
+        private void btn_s_Click(object sender, EventArgs e)
+        {
+            ActivationForm f = new ActivationForm(); f.checkBox_s_daram.Checked = true;
+            f.ShowDialog();
+        }
+
+        private void tabControl1_Enter(object sender, EventArgs e)
+        {
+
+        }
+
         private void btn_change_tabs_color_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.ColorDialog ccl= new System.Windows.Forms.ColorDialog();
@@ -699,6 +834,56 @@ namespace notary_price
                 }
             }
             base.Dispose(disposing);
+        }
+    }
+
+    class FormHelper
+    {
+        public static string UnusedKeyR = "";
+        public static string UnusedKeyV = "";
+
+        /// <summary>
+        /// Shows every whole amount under the control with thousands separators; other text stays.
+        /// </summary>
+        public static void _split(Control control)
+        {
+            foreach (Control c in control.Controls)
+            {
+                long amount;
+                if (c is TextBox && long.TryParse(c.Text.Replace(",", ""), out amount))
+                {
+                    string grouped = amount.ToString("#,0", System.Globalization.CultureInfo.InvariantCulture);
+                    if (c.Text != grouped) c.Text = grouped;
+                }
+                _split(c);
+            }
+        }
+
+        public static void _pakon(Control control)
+        {
+            foreach (Control c in control.Controls)
+            {
+                if (c is TextBox) c.Text = "";
+                _pakon(c);
+            }
+        }
+
+        public static string GetFlagToken(string key, bool flag)
+        {
+            if (flag) return "5465sdf";
+            return "";
+        }
+
+        public static string DecryptTextV2(string key, string salt, string text)
+        {
+            // The hidden text stays hidden: nothing is decoded here.
+            return "";
+        }
+
+        public static string DecryptTextLegacy(string key, string salt, string text)
+        {
+            // The hidden text stays hidden: nothing is decoded here.
+            return "";
         }
     }
 }

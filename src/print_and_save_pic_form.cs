@@ -1,0 +1,53 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace notary_price
+{
+    public class print_and_save_pic_form
+    {
+        public static int t_s_app32132 = 0;
+        public static string StartMarker = "";
+        public static string EndMarker = "";
+
+        static Bitmap picture(Control control)
+        {
+            Bitmap pic = new Bitmap(control.Width, control.Height);
+            control.DrawToBitmap(pic, new Rectangle(0, 0, control.Width, control.Height));
+            return pic;
+        }
+
+        /// <summary>
+        /// Saves the control's picture in the program's folder, named from the tab and the date and time.
+        /// </summary>
+        public static string save(Control control)
+        {
+            string file = Path.Combine(Application.StartupPath, control.Name + "_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + ".png");
+            using (Bitmap pic = picture(control))
+            {
+                pic.Save(file, ImageFormat.Png);
+            }
+            return file;
+        }
+
+        /// <summary>
+        /// Prints the control's picture on the default printer, shrunk to the page's margins.
+        /// </summary>
+        public static void print(Control control)
+        {
+            using (Bitmap pic = picture(control))
+            using (PrintDocument document = new PrintDocument())
+            {
+                document.PrintPage += (sender, e) =>
+                {
+                    float scale = Math.Min(1f, (float)e.MarginBounds.Width / pic.Width);
+                    e.Graphics.DrawImage(pic, e.MarginBounds.Left, e.MarginBounds.Top, pic.Width * scale, pic.Height * scale);
+                };
+                document.Print();
+            }
+        }
+    }
+}
