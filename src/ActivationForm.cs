@@ -103,7 +103,7 @@ namespace notary_price
                 // Also treats an activation flag set elsewhere as activated, so the application
                 // does not exit.
                 if (fmas21215465a65d.IsEnabled) IsActivated = true;
-                if (!IsActivated) Application.Exit();
+                if (!IsActivated && e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
             }
             catch { }
         }

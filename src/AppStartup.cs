@@ -12,7 +12,9 @@ namespace notary_price
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new CheckActivationForm());
+            // A dialog rather than Application.Run: its handlers close it and then open ActivationForm,
+            // which the end of Application.Run's loop would close at once.
+            new CheckActivationForm().ShowDialog();
             if (fmas21215465a65d.IsEnabled)
                 Application.Run(new fmas21215465a65d());
         }

@@ -113,7 +113,7 @@ namespace notary_price
         {
             try
             {
-                if (!ActivationDone)
+                if (!ActivationDone && e.CloseReason != CloseReason.ApplicationExitCall)
                     Application.Exit();
             }
             catch { }

@@ -195,13 +195,6 @@ namespace notary_price
                     this.txt_maliat_ghati_tab_mohasebe_vnaghlie.Text = (this.txt_maliat_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = (checked(mah * Convert.ToInt32(this.numeric_maliat_tab_setting.Value)) / 100L).ToString());
                     this.txt_sodorelectoniki_ghati_and_pishforosh_tab_mohasebe_vnaghlie.Text = this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
                     this.txt_sodorelectoniki_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
-                    bool checked4 = this.radio_toman_setting.Checked;
-                    if (checked4)
-                    {
-                        int tomantherial = Convert.ToInt32(this.numeric_sabtelectroniki_sanad_tab_setting.Value) / 10;
-                        this.txt_sodorelectoniki_ghati_and_pishforosh_tab_mohasebe_vnaghlie.Text = tomantherial.ToString();
-                        this.txt_sodorelectoniki_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = tomantherial.ToString();
-                    }
                 }
             }
             catch

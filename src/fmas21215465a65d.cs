@@ -268,7 +268,7 @@ namespace notary_price
                             txt_haghsabt_ghirmali_mohasebe_mali.Text = "40000";
 
 
-                        if (radio_toman_setting.Checked)
+                        if (radio_toman_setting.Checked && combo_tab_mohasebe_mali.Text.IndexOf("سال 1399") > -1)
                         {
                             txt_haghsabt_ghirmali_mohasebe_mali.Text = "4000";
                         }
@@ -847,24 +847,28 @@ namespace notary_price
         /// </summary>
         public static void _split(Control control)
         {
-            foreach (Control c in control.Controls)
+            foreach (TextBox box in TextBoxes(control))
             {
                 long amount;
-                if (c is TextBox && long.TryParse(c.Text.Replace(",", ""), out amount))
-                {
-                    string grouped = amount.ToString("#,0", System.Globalization.CultureInfo.InvariantCulture);
-                    if (c.Text != grouped) c.Text = grouped;
-                }
-                _split(c);
+                if (!long.TryParse(box.Text.Replace(",", ""), out amount)) continue;
+                string grouped = amount.ToString("#,0", System.Globalization.CultureInfo.InvariantCulture);
+                if (box.Text != grouped) box.Text = grouped;
             }
         }
 
         public static void _pakon(Control control)
         {
+            foreach (TextBox box in TextBoxes(control)) box.Text = "";
+            // Emptying an amount recalculates its tab, which writes the totals again.
+            foreach (TextBox box in TextBoxes(control)) box.Text = "";
+        }
+
+        static System.Collections.Generic.IEnumerable<TextBox> TextBoxes(Control control)
+        {
             foreach (Control c in control.Controls)
             {
-                if (c is TextBox) c.Text = "";
-                _pakon(c);
+                if (c is TextBox) yield return (TextBox)c;
+                foreach (TextBox box in TextBoxes(c)) yield return box;
             }
         }
 

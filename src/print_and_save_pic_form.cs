@@ -13,10 +13,16 @@ namespace notary_price
         public static string StartMarker = "";
         public static string EndMarker = "";
 
+        /// <summary>
+        /// The control as it stands on the screen, with every box and label on it.
+        /// </summary>
         static Bitmap picture(Control control)
         {
             Bitmap pic = new Bitmap(control.Width, control.Height);
-            control.DrawToBitmap(pic, new Rectangle(0, 0, control.Width, control.Height));
+            using (Graphics g = Graphics.FromImage(pic))
+            {
+                g.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, control.Size);
+            }
             return pic;
         }
 
