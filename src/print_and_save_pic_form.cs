@@ -29,14 +29,13 @@ namespace notary_price
         /// <summary>
         /// Saves the control's picture in the program's folder, named from the tab and the date and time.
         /// </summary>
-        public static string save(Control control)
+        public static void save(Control control)
         {
             string file = Path.Combine(Application.StartupPath, control.Name + "_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + ".png");
             using (Bitmap pic = picture(control))
             {
                 pic.Save(file, ImageFormat.Png);
             }
-            return file;
         }
 
         /// <summary>
