@@ -93,8 +93,7 @@ namespace notary_price.Tests
                 Assert.Equal("4,000", w["txt_haghsabt_ghirmali_mohasebe_mali"]);
 
                 w.Tab("tabpage_mohasebe_vnaghli");
-                Fee(w, "combo_tab_mohasebe_vnaghlie", Year1394, "10000000", "txt_mablagh_sanad_tab_mohasebe_vnaghlie", "txt_haghtahrirt_ghati_andpishforosh_tab_mohasebe_vnaghlie");
-                Assert.Equal("99,000", w["txt_haghtahrirt_ghati_andpishforosh_tab_mohasebe_vnaghlie"]);
+                Assert.Equal("99,000", Fee(w, "combo_tab_mohasebe_vnaghlie", Year1394, "10000000", "txt_mablagh_sanad_tab_mohasebe_vnaghlie", "txt_haghtahrirt_ghati_andpishforosh_tab_mohasebe_vnaghlie"));
                 Assert.Equal("5,000", w["txt_sodorelectoniki_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie"]);
                 Assert.Equal("2,000", w["txt_haghsabt_ghatie_bad_az_vekalat_tab_mohasebe_vnaghlie"]);
                 Assert.Equal("114,910", w["txt_sum_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie"]);
