@@ -154,15 +154,12 @@ namespace notary_price.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("224, 234, 246")]
         public global::System.Drawing.Color color_defult {
             get {
                 return ((global::System.Drawing.Color)(this["color_defult"]));
-            }
-            set {
-                this["color_defult"] = value;
             }
         }
     }
