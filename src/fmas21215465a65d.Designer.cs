@@ -220,7 +220,7 @@ namespace notary_price
                             {
                                 try
                                 {
-                                    sum_hame_controle_panel = checked(sum_hame_controle_panel + Convert.ToInt64(control2.Text.Replace(",", "")));
+                                    sum_hame_controle_panel = checked(sum_hame_controle_panel + (long)Convert.ToDouble(control2.Text.Replace(",", "")));
                                 }
                                 catch { }
                             }

@@ -398,10 +398,11 @@ namespace notary_price
                             try
                             {
                                 // Tax boxes are left out here and the tax is recomputed from the
-                                // drafting boxes below, so it is never added twice. Non-integer
-                                // text, such as 25000.5, is skipped by the catch.
+                                // drafting boxes below, so it is never added twice. A fraction,
+                                // such as 25000.5, is truncated; text that is not a number is
+                                // skipped by the catch.
                                 if (control2.Name.IndexOf("txt_maliat") < 0)
-                                    sumtab = checked(sumtab + Convert.ToInt64(control2.Text.Replace(",", "")));
+                                    sumtab = checked(sumtab + (long)Convert.ToDouble(control2.Text.Replace(",", "")));
                             }
                             catch { }
                             if (control2.Name.IndexOf("tahrir") > -1)
@@ -620,16 +621,17 @@ namespace notary_price
             txt_mablagh_sanad_rahni_mohasebe_mali.Focus();
         }
         /// <summary>
-        /// Lease total = deposit + monthly rent × months. If any field is empty or invalid, the
-        /// catch leaves only the part already added. Example: 10,000,000 + 2,000,000 × 12 =
-        /// 34,000,000.
+        /// Lease total = deposit + monthly rent × months. An empty deposit counts as 0; if another
+        /// field is empty or invalid, the catch leaves only the part already added. Example:
+        /// 10,000,000 + 2,000,000 × 12 = 34,000,000.
         /// </summary>
         private void mohasebe()
         {
             long tmp = 0;
             try
             {
-                tmp = checked(tmp + Convert.ToInt64(txt_pish.Text.Replace(",", "")));
+                if (txt_pish.Text != "")
+                    tmp = checked(tmp + Convert.ToInt64(txt_pish.Text.Replace(",", "")));
                 tmp = checked(tmp + Convert.ToInt64(txt_egare.Text.Replace(",", "")) * Convert.ToInt64(txt_modat.Text.Replace(",", "")));
             }
             catch

@@ -37,6 +37,10 @@ namespace notary_price.Tests
                 Assert.Equal("1,230,000", w["txt_haghtahrir_foroshghesti_mohasebe_mali"]);
                 Assert.Equal("400,000", w["txt_haghsabt_foroshghesti_mohasebe_mali"]);
                 Assert.Equal("1,790,700", w["txt_sum_aghsati_mardomi_tab_mohasebe_mali"]);
+
+                w["txt_mablagh_sanad_ghati_mohasebe_mali"] = "5000100";
+                Assert.Equal((9000.18).ToString(), w["txt_haghsabt_ghati_mohasebe_mali"]);
+                Assert.Equal("1,203,500", w["txt_sum_ghairmanghol_pishforoshi_tab_mohasebe_mali"]);
             }
         }
 
@@ -80,6 +84,10 @@ namespace notary_price.Tests
                 Assert.Equal("0", w["txt_mashmolmaliat_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie"]);
                 Assert.Equal("1,629,100", w["txt_sum_ghtie_tab_mohasebe_vnaghlie"]);
                 Assert.Equal("2,778,200", w["txt_sum_kol_ghati_and_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie"]);
+
+                w["txt_mablagh_sanad_tab_mohasebe_vnaghlie"] = "100000100";
+                Assert.Equal((500000.5).ToString(), w["txt_haghsabt_ghati_and_pishforosh_tab_mohasebe_vnaghlie"]);
+                Assert.Equal("1,629,100", w["txt_sum_ghtie_tab_mohasebe_vnaghlie"]);
             }
         }
 
