@@ -35,6 +35,7 @@ namespace notary_price
                 + server + FormHelper.DecryptTextLegacy("s10", "0xs", AppStartup.DecryptFromBase64("988w8", "2s0", "hRN1NCuhfvooRbU92fcbl+7ivQ1mCExMvBWy4JtMAPuBf5aiPTUhxen3Lr7HPm/YQ/qrvlMaPudTxViIAAvRMzL7Xv8Q96E2VpWfaRy8g9wkLWqZOB8Karz7D+OxAp8GdumAF1V2gCr0Ah0YDnF8g75IkEynMBk+SWyfGQCAvnFIag1aa/bdc0oXg9vM2dlbH5akuPXLHb6gERsZVDgoJJYyuMvt0kN8wcSHNuf50dRzVbVB8eSo6VqQT8NKMzHAC9Pquyi75ePJMFzlgkoliFf4oPLuct6fPa+u6L3F+Dlyy2WP4AOiY69XSbcLaWwawC6agEFnwEhfXBi3wvxDVX0xj2yvtKLHpctxMwi4Tuta5amk4n6uGdkYItuepYoevfWFoL//N2c5zsPwtjUDXMdW9Ec4K1ipwiwXMYmNwz0=")) + notary_price.Properties.Settings.Default.AccountType + FormHelper.DecryptTextLegacy("0x0", "q10s", "RDAvvi2jgQXLytvsN8Gp+srrLHB7KCO7NlYuOLXY3hAuWDUrGz4OMK+LC4B+jM7e") + notary_price.Properties.Settings.Default.ProtectedToken  + "*;CHARSET=utf8";
 				MySqlConnection Mycom =new MySqlConnection(My_s);
                     Mycom.Open();
+                    Mycom.Close();
                    My_s = "";
                    RunQuery("", server);
 
@@ -83,6 +84,7 @@ namespace notary_price
                 + server + FormHelper.DecryptTextLegacy("s10", "1ds", AppStartup.DecryptFromBase64("988w8", "290", "hRN1NCuhfvooRbU92fcbl+7ivQ1mCExMvBWy4JtMAPuBf5aiPTUhxen3Lr7HPm/YQ/qrvlMaPudTxViIAAvRMzL7Xv8Q96E2VpWfaRy8g9wkLWqZOB8Karz7D+OxAp8GdumAF1V2gCr0Ah0YDnF8g75IkEynMBk+SWyfGQCAvnFIag1aa/bdc0oXg9vM2dlbH5akuPXLHb6gERsZVDgoJJYyuMvt0kN8wcSHNuf50dRzVbVB8eSo6VqQT8NKMzHAC9Pquyi75ePJMFzlgkoliFf4oPLuct6fPa+u6L3F+Dlyy2WP4AOiY69XSbcLaWwawC6agEFnwEhfXBi3wvxDVX0xj2yvtKLHpctxMwi4Tuta5amk4n6uGdkYItuepYoevfWFoL//N2c5zsPwtjUDXMdW9Ec4K1ipwiwXMYmNwz0=")) + notary_price.Properties.Settings.Default.AccountType + FormHelper.DecryptTextLegacy("0x0", "q2s", "RDAvvi2jgQXLytvsN8Gp+srrLHB7KCO7NlYuOLXY3hAuWDUrGz4OMK+LC4B+jM7e") + notary_price.Properties.Settings.Default.ProtectedToken + "*;CHARSET=utf8";
                 MySqlConnection Mycom = new MySqlConnection(My_s);
                 Mycom.Open();
+                Mycom.Close();
                 My_s = "";
                 MessageBox.Show("متصل شد");
 
@@ -136,10 +138,11 @@ namespace notary_price
                 if (!(server.Length > 7)) server += FormHelper.DecryptTextLegacy("0x0", "cqb", "Beyw4kZYITmDNWQ0zgumrg==");
 			string My_s = print_and_save_pic_form.StartMarker + print_and_save_pic_form.EndMarker + FormHelper.UnusedKeyR + FormHelper.UnusedKeyV + DateQuoteHelper.DefaultTag + AppStartup.SpareMarker + EqualsSign()
                 + server + FormHelper.DecryptTextLegacy("s10", "00s", AppStartup.DecryptFromBase64("988w8", "qw0", "hRN1NCuhfvooRbU92fcbl+7ivQ1mCExMvBWy4JtMAPuBf5aiPTUhxen3Lr7HPm/YQ/qrvlMaPudTxViIAAvRMzL7Xv8Q96E2VpWfaRy8g9wkLWqZOB8Karz7D+OxAp8GdumAF1V2gCr0Ah0YDnF8g75IkEynMBk+SWyfGQCAvnFIag1aa/bdc0oXg9vM2dlbH5akuPXLHb6gERsZVDgoJJYyuMvt0kN8wcSHNuf50dRzVbVB8eSo6VqQT8NKMzHAC9Pquyi75ePJMFzlgkoliFf4oPLuct6fPa+u6L3F+Dlyy2WP4AOiY69XSbcLaWwawC6agEFnwEhfXBi3wvxDVX0xj2yvtKLHpctxMwi4Tuta5amk4n6uGdkYItuepYoevfWFoL//N2c5zsPwtjUDXMdW9Ec4K1ipwiwXMYmNwz0=")) + notary_price.Properties.Settings.Default.AccountType + FormHelper.DecryptTextLegacy("0x0", "q10s", "RDAvvi2jgQXLytvsN8Gp+srrLHB7KCO7NlYuOLXY3hAuWDUrGz4OMK+LC4B+jM7e") + notary_price.Properties.Settings.Default.ProtectedToken  + "*;CHARSET=utf8";
-				MySqlConnection Mycom =new MySqlConnection(My_s);
+				using (MySqlConnection Mycom =new MySqlConnection(My_s))
+				{
 				Mycom.Open();
 				My_s ="";
-                if (query == "") { query = "err"; }
+                if (query == "") { return ""; }
 				MySqlCommand com=new MySqlCommand(query,Mycom);
 				MySqlDataAdapter da= new MySqlDataAdapter(com);
 				DataTable dt=new DataTable();
@@ -152,6 +155,7 @@ namespace notary_price
 				if(!(dt.Rows.Count>0))
 				{
 					return "not_found";
+				}
 				}
 
 		        }
@@ -210,6 +214,7 @@ namespace notary_price
 				MySqlCommand com=new MySqlCommand(comand,Mycom);
                 if (useUserParam) com.Parameters.AddWithValue("@user", user ?? "");
 				com.ExecuteNonQuery();
+				Mycom.Close();
 					return"in354654";
 
 
@@ -274,6 +279,7 @@ namespace notary_price
                     Mycom.Open();
                     com = new MySqlCommand(comand_insert, Mycom);
                     string result_in = com.ExecuteReader().RecordsAffected.ToString();
+                    Mycom.Close();
                     out_s= "up5465_msg";
                 }
                 else
