@@ -1,10 +1,4 @@
-using System.Drawing;
-using System.ComponentModel;
-using MySql.Data.MySqlClient;
-using System.Runtime.CompilerServices;
-using System.Timers;
 using System.Windows.Forms;
-using System.Management;
 
 namespace notary_price
 {
@@ -945,10 +939,10 @@ namespace notary_price
           this.label160.Name = "label160";
           this.label160.Size = new System.Drawing.Size(43, 27);
           this.label160.TabIndex = 194;
-          this.InitializeComponentPart2();
-          this.InitializeComponentPart3();
-          this.InitializeComponentPart4();
-          this.InitializeComponentPart5();
+          this.InitializeShareAndFinancialTabs();
+          this.InitializeFinancialSystemAndVehicleTabs();
+          this.InitializeVehicleAndSettingsTabs();
+          this.InitializeSettingsTabAndWindow();
       }
 
       private System.ComponentModel.IContainer components = null;

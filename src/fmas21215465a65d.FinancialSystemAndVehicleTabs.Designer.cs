@@ -1,16 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
-using System.Management;
-using System.Net.NetworkInformation;
 namespace notary_price
 {
     public partial class fmas21215465a65d : Form
 	{				
-		private void InitializeComponentPart3()
+		private void InitializeFinancialSystemAndVehicleTabs()
 		{
             this.txt_haghsabt_rahni_mohasebe_mali.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
             this.txt_haghsabt_rahni_mohasebe_mali.Location = new System.Drawing.Point(0, 131);

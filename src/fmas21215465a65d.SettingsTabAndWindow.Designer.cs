@@ -2,7 +2,7 @@ namespace notary_price
 {
     public partial class fmas21215465a65d : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeSettingsTabAndWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fmas21215465a65d));
             this.numeric_maliat_tab_setting.TabIndex = 139;

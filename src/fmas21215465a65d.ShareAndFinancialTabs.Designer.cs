@@ -1,19 +1,15 @@
 using System;
-using System.Data.OleDb;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace notary_price
 {
     public partial class fmas21215465a65d : Form
     {
-
-        #region other
         /// <summary>
         /// Only sets properties and wires events; every control must already be constructed.
         /// </summary>
-        void InitializeComponentPart2()
+        void InitializeShareAndFinancialTabs()
         {
 
             label160.Text = "سهم";
@@ -755,6 +751,5 @@ namespace notary_price
             txt_haghsabt_rahni_mohasebe_mali.BorderStyle = BorderStyle.FixedSingle;
             txt_haghsabt_rahni_mohasebe_mali.Cursor = Cursors.Default;
         }
-        #endregion
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace notary_price
@@ -9,7 +7,7 @@ namespace notary_price
         /// <summary>
         /// Result boxes are read-only and skip Tab; rial starts selected.
         /// </summary>
-        void InitializeComponentPart4()
+        void InitializeVehicleAndSettingsTabs()
         {
             // 
             // txt_haghsabt_kadast_ghati_and_pishforosh_tab_mohasebe_vnaghlie

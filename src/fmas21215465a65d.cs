@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Drawing.Printing;
-using System.IO;
 using System.Windows.Forms;
 
 namespace notary_price
