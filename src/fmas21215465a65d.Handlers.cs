@@ -7,16 +7,14 @@ namespace notary_price
 {
     public partial class fmas21215465a65d : System.Windows.Forms.Form
     {
-        private void txt_bahayforosh_sum_goroki_TextChanged(object sender, EventArgs e)
+        private void txt_bahayforosh_sum_gomroki_TextChanged(object sender, EventArgs e)
         {
-            bool flag = this.txt_bahayforosh_sum_gomroki.Text == "";
-            if (flag)
+            if (this.txt_bahayforosh_sum_gomroki.Text == "")
             {
                 FormHelper._pakon(this.groupBox1);
             }
             this.txt_bahayforosh_sum_gomroki.Select(this.txt_bahayforosh_sum_gomroki.TextLength, 0);
-            bool flag2 = this.txt_bahayforosh_sum_gomroki.Text != "";
-            if (flag2)
+            if (this.txt_bahayforosh_sum_gomroki.Text != "")
             {
                 long sanad = Convert.ToInt64(this.txt_bahayforosh_sum_gomroki.Text.Replace(",", ""));
                 this.txt_99_tab_mohasebe_vnaghlie.Text = this.txt_bahayforosh_sum_gomroki.Text;
@@ -33,8 +31,7 @@ namespace notary_price
 
         private void txt_mablagh_sanad_tab_mohasebe_vnaghlie_TextChanged(object sender, EventArgs e)
         {
-            bool flag = this.txt_mablagh_sanad_tab_mohasebe_vnaghlie.Text == "";
-            if (flag)
+            if (this.txt_mablagh_sanad_tab_mohasebe_vnaghlie.Text == "")
             {
                 FormHelper._pakon(this.pnl_ghati_only_tab_vnaghlie);
                 FormHelper._pakon(this.pnl_ghati_bad_az_vekalat_tab_vnaghlie);
@@ -52,131 +49,109 @@ namespace notary_price
         {
             try
             {
-                bool flag = this.txt_mablagh_sanad_tab_mohasebe_vnaghlie.Text != "";
-                if (flag)
+                if (this.txt_mablagh_sanad_tab_mohasebe_vnaghlie.Text != "")
                 {
                     long sanad = Convert.ToInt64(this.txt_mablagh_sanad_tab_mohasebe_vnaghlie.Text.Replace(",", ""));
                     long mah = 0L;
-                    bool @checked = this.radio_toman_setting.Checked;
-                    if (@checked)
+                    if (this.radio_toman_setting.Checked)
                     {
                         sanad = checked(sanad * 10L);
                     }
-                    bool flag2 = this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1399") > -1;
-                    if (flag2)
+                    if (this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1399") > -1)
                     {
-                        bool checked2 = this.radio_rial_setting.Checked;
-                        if (checked2)
+                        if (this.radio_rial_setting.Checked)
                         {
-                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = new decimal(150000);
+                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = 150000;
                         }
                         else
                         {
-                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = new decimal(15000);
+                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = 15000;
                         }
-                        bool flag3 = sanad > 0L && sanad <= 2000000L;
-                        if (flag3)
+                        if (sanad > 0L && sanad <= 2000000L)
                         {
                             mah = 350000L;
                         }
-                        bool flag4 = sanad > 2000000L && sanad <= 10000000L;
-                        if (flag4)
+                        if (sanad > 2000000L && sanad <= 10000000L)
                         {
                             mah = checked(350000L + (sanad - 2000000L) * 35L / 1000L);
                         }
-                        bool flag5 = sanad > 10000000L && sanad <= 200000000L;
-                        if (flag5)
+                        if (sanad > 10000000L && sanad <= 200000000L)
                         {
                             mah = checked(630000L + (sanad - 10000000L) * 6L / 1000L);
                         }
-                        bool flag6 = sanad > 200000000L && sanad <= 1000000000L;
-                        if (flag6)
+                        if (sanad > 200000000L && sanad <= 1000000000L)
                         {
                             mah = checked(1770000L + (sanad - 200000000L) * 4L / 1000L);
                         }
-                        bool flag7 = sanad > 1000000000L;
-                        if (flag7)
+                        if (sanad > 1000000000L)
                         {
                             mah = checked(4970000L + (sanad - 1000000000L) / 1000L);
                         }
                     }
                     else
                     {
-                        bool checked3 = this.radio_rial_setting.Checked;
-                        if (checked3)
+                        if (this.radio_rial_setting.Checked)
                         {
-                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = new decimal(50000);
+                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = 50000;
                         }
                         else
                         {
-                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = new decimal(5000);
+                            this.numeric_sabtelectroniki_sanad_tab_setting.Value = 5000;
                         }
-                        bool flag8 = sanad > 0L && sanad <= 2000000L;
-                        if (flag8)
+                        if (sanad > 0L && sanad <= 2000000L)
                         {
                             mah = 300000L;
                         }
-                        bool flag9 = sanad > 2000000L && sanad <= 10000000L;
-                        if (flag9)
+                        if (sanad > 2000000L && sanad <= 10000000L)
                         {
                             mah = checked(300000L + (sanad - 2000000L) / 1000L * 30L);
                         }
-                        bool flag10 = sanad > 10000000L && sanad <= 200000000L;
-                        if (flag10)
+                        if (sanad > 10000000L && sanad <= 200000000L)
                         {
                             mah = checked(540000L + (sanad - 10000000L) / 1000L * 5L);
                         }
-                        bool flag11 = sanad > 200000000L && sanad <= 1000000000L;
-                        if (flag11)
+                        if (sanad > 200000000L && sanad <= 1000000000L)
                         {
                             mah = checked(1490000L + (sanad - 200000000L) / 1000L * 3L);
                         }
-                        bool flag12 = sanad > 1000000000L;
-                        if (flag12)
+                        if (sanad > 1000000000L)
                         {
                             mah = checked(3890000L + (sanad - 1000000000L) / 1000L);
                         }
                     }
-                    bool checked5 = this.radio_toman_setting.Checked;
-                    if (checked5)
+                    if (this.radio_toman_setting.Checked)
                     {
                         mah /= 10L;
                         sanad /= 10L;
                     }
                     this.txt_haghsabt_kadast_ghati_and_pishforosh_tab_mohasebe_vnaghlie.Text = "";
                     this.txt_haghsabt_kadast_ghatie_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = "";
-                    bool flag13 = this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1395") > -1;
-                    if (flag13)
+                    if (this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1395") > -1)
                     {
                         mah = checked(mah + mah * 10L / 100L);
                     }
                     this.txt_haghsabt_ghati_and_pishforosh_tab_mohasebe_vnaghlie.Text = (sanad * 0.5 / 100.0).ToString();
-                    bool flag14 = this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1399") > -1;
-                    if (flag14)
+                    if (this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1399") > -1)
                     {
                         this.txt_haghsabt_ghati_and_pishforosh_tab_mohasebe_vnaghlie.Text = (sanad * 0.5 / 100.0).ToString();
                         this.txt_haghsabt_kadast_ghati_and_pishforosh_tab_mohasebe_vnaghlie.Text = (sanad * 0.5 / 100.0).ToString();
                     }
                     this.txt_haghsabt_ghatie_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = "20000";
-                    bool flag15 = this.radio_toman_setting.Checked;
-                    if (flag15)
+                    if (this.radio_toman_setting.Checked)
                     {
                         this.txt_haghsabt_ghatie_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = "2000";
                     }
-                    bool flag16 = this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1399") > -1;
-                    if (flag16)
+                    if (this.combo_tab_mohasebe_vnaghlie.Text.IndexOf("سال 1399") > -1)
                     {
                         this.txt_haghsabt_ghatie_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = "40000";
-                        bool flag17 = this.radio_toman_setting.Checked;
-                        if (flag17)
+                        if (this.radio_toman_setting.Checked)
                         {
                             this.txt_haghsabt_ghatie_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = "4000";
                         }
                     }
                     this.txt_haghtahrirt_ghati_andpishforosh_tab_mohasebe_vnaghlie.Text = mah.ToString();
                     this.txt_haghtahrir_ghatie_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = mah.ToString();
-                    bool checked6 = this.checkBox_mashmolmaliat_tab_mohasebe_vnaghlie.Checked;
-                    if (checked6)
+                    if (this.checkBox_mashmolmaliat_tab_mohasebe_vnaghlie.Checked)
                     {
                         try
                         {
@@ -201,22 +176,17 @@ namespace notary_price
             {
             }
             long sum = 0L;
-            foreach (object obj in this.tabControl1.TabPages[this.tabControl1.SelectedIndex].Controls)
+            foreach (Control control in this.tabControl1.TabPages[this.tabControl1.SelectedIndex].Controls)
             {
-                Control control = (Control)obj;
                 long sum_hame_controle_panel = 0L;
-                bool flag18 = control.GetType().Name.ToLower() == "panel";
-                if (flag18)
+                if (control.GetType().Name.ToLower() == "panel")
                 {
                     long mablag_nahaee = 0L;
-                    foreach (object obj2 in control.Controls)
+                    foreach (Control control2 in control.Controls)
                     {
-                        Control control2 = (Control)obj2;
-                        bool flag19 = control2.GetType().Name.ToLower() == "textbox" && control2.Text != "" && control2.Name.IndexOf("sum") < 0;
-                        if (flag19)
+                        if (control2.GetType().Name.ToLower() == "textbox" && control2.Text != "" && control2.Name.IndexOf("sum") < 0)
                         {
-                            bool flag20 = control2.Name.IndexOf("txt_maliat") < 0;
-                            if (flag20)
+                            if (control2.Name.IndexOf("txt_maliat") < 0)
                             {
                                 try
                                 {
@@ -224,23 +194,20 @@ namespace notary_price
                                 }
                                 catch { }
                             }
-                            bool flag21 = control2.Name.IndexOf("tahrir") > -1;
-                            if (flag21)
+                            if (control2.Name.IndexOf("tahrir") > -1)
                             {
                                 mablag_nahaee = checked(mablag_nahaee + Convert.ToInt64(control2.Text.Replace(",", "")) * Convert.ToInt64(this.numeric_maliat_tab_setting.Value) / 100L);
                             }
                         }
                     }
                     sum_hame_controle_panel = checked(sum_hame_controle_panel + mablag_nahaee);
-                    bool flag22 = control.Name.IndexOf("pnl_ghati_only") > -1;
-                    if (flag22)
+                    if (control.Name.IndexOf("pnl_ghati_only") > -1)
                     {
                         this.txt_maliat_ghati_tab_mohasebe_vnaghlie.Text = mablag_nahaee.ToString();
                         this.txt_sum_ghtie_tab_mohasebe_vnaghlie.Text = sum_hame_controle_panel.ToString();
                         sum = checked(sum + sum_hame_controle_panel);
                     }
-                    bool flag23 = control.Name.IndexOf("pnl_ghati_bad_az") > -1;
-                    if (flag23)
+                    if (control.Name.IndexOf("pnl_ghati_bad_az") > -1)
                     {
                         this.txt_maliat_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = mablag_nahaee.ToString();
                         this.txt_sum_ghati_bad_az_vekalat_tab_mohasebe_vnaghlie.Text = sum_hame_controle_panel.ToString();
@@ -262,7 +229,7 @@ namespace notary_price
             Process.Start("https://notarytools.example/category/software/");
         }
 
-        private void txt_site_tahayekonande_Click(object sender, EventArgs e)
+        private void btn_site_tahayekonande_Click(object sender, EventArgs e)
         {
             Process.Start("https://notarytools.example/");
         }
@@ -357,8 +324,7 @@ namespace notary_price
 
         private void txt_mablagh_sanad_ghati_mohasebe_mali_TextChanged(object sender, EventArgs e)
         {
-            bool flag = this.txt_mablagh_sanad_ghati_mohasebe_mali.Text == "";
-            if (flag)
+            if (this.txt_mablagh_sanad_ghati_mohasebe_mali.Text == "")
             {
                 FormHelper._pakon(this.pnl_ghati_mohasebe_mali);
             }
@@ -368,8 +334,7 @@ namespace notary_price
 
         private void txt_mablagh_sanad_rahni_mohasebe_mali_TextChanged(object sender, EventArgs e)
         {
-            bool flag = this.txt_mablagh_sanad_rahni_mohasebe_mali.Text == "";
-            if (flag)
+            if (this.txt_mablagh_sanad_rahni_mohasebe_mali.Text == "")
             {
                 FormHelper._pakon(this.pnl_rahni_mohasebe_mali);
             }
@@ -379,8 +344,7 @@ namespace notary_price
 
         private void txt_mablagh_sanad_ghirmali_mohasebe_mali_TextChanged(object sender, EventArgs e)
         {
-            bool flag = this.txt_mablagh_sanad_ghirmali_mohasebe_mali.Text == "";
-            if (flag)
+            if (this.txt_mablagh_sanad_ghirmali_mohasebe_mali.Text == "")
             {
                 FormHelper._pakon(this.pnl_ghir_mali_mohasebe_mali);
             }
@@ -416,41 +380,40 @@ namespace notary_price
             this.numeric_haghsabt_tab_setting.Value = 36M;
             this.numeric_sabtelectroniki_sanad_tab_setting.Value = 150000M;
             this.radio_rial_setting.Checked = true;
-            global::notary_price.Properties.Settings.Default.color_custom = Color.Empty;
-            global::notary_price.Properties.Settings.Default.Save();
-            foreach (object obj in this.tabControl1.TabPages)
+            Properties.Settings.Default.color_custom = Color.Empty;
+            Properties.Settings.Default.Save();
+            foreach (TabPage tabPage in this.tabControl1.TabPages)
             {
-                TabPage tabPage = (TabPage)obj;
-                tabPage.BackColor = global::notary_price.Properties.Settings.Default.color_defult;
+                tabPage.BackColor = Properties.Settings.Default.color_defult;
             }
         }
 
         private void numeric_haghsabt_tab_setting_ValueChanged(object sender, EventArgs e)
         {
             this.lbl_makhaz_haghsabt_tab_mali.Text = "%" + this.numeric_haghsabt_tab_setting.Value.ToString() + "  مأخذ حق الثبت";
-            global::notary_price.Properties.Settings.Default.setting = this.numeric_maliat_tab_setting.Value.ToString() + "," + this.numeric_haghsabt_tab_setting.Value.ToString() + "," + this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
-            global::notary_price.Properties.Settings.Default.Save();
+            Properties.Settings.Default.setting = this.numeric_maliat_tab_setting.Value.ToString() + "," + this.numeric_haghsabt_tab_setting.Value.ToString() + "," + this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
+            Properties.Settings.Default.Save();
         }
 
         private void numeric_sabtelectroniki_sanad_tab_setting_ValueChanged(object sender, EventArgs e)
         {
-            global::notary_price.Properties.Settings.Default.setting = this.numeric_maliat_tab_setting.Value.ToString() + "," + this.numeric_haghsabt_tab_setting.Value.ToString() + "," + this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
-            global::notary_price.Properties.Settings.Default.Save();
+            Properties.Settings.Default.setting = this.numeric_maliat_tab_setting.Value.ToString() + "," + this.numeric_haghsabt_tab_setting.Value.ToString() + "," + this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
+            Properties.Settings.Default.Save();
         }
 
         private void radio_rial_setting_CheckedChanged(object sender, EventArgs e)
         {
             this.lbl_type_mablagh.Text = "مبالغ به ریال";
-            global::notary_price.Properties.Settings.Default.type_mablagh = "rial";
-            global::notary_price.Properties.Settings.Default.Save();
+            Properties.Settings.Default.type_mablagh = "rial";
+            Properties.Settings.Default.Save();
             this.lbl_coment_sodorelec_tab_setting.Text = "ریال";
         }
 
         private void radio_toman_setting_CheckedChanged(object sender, EventArgs e)
         {
             this.lbl_type_mablagh.Text = "مبالغ به تومان";
-            global::notary_price.Properties.Settings.Default.type_mablagh = "toman";
-            global::notary_price.Properties.Settings.Default.Save();
+            Properties.Settings.Default.type_mablagh = "toman";
+            Properties.Settings.Default.Save();
             this.lbl_coment_sodorelec_tab_setting.Text = "تومان";
         }
 
@@ -458,8 +421,8 @@ namespace notary_price
         {
             this.lbl_maliat_mohasebe_mali.Text = "%" + this.numeric_maliat_tab_setting.Value.ToString() + " مالیات بر ارزش افزوده";
             this.lbl_maliat_mohasebe_vnaghlie.Text = "%" + this.numeric_maliat_tab_setting.Value.ToString() + " مالیات بر ارزش افزوده";
-            global::notary_price.Properties.Settings.Default.setting = this.numeric_maliat_tab_setting.Value.ToString() + "," + this.numeric_haghsabt_tab_setting.Value.ToString() + "," + this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
-            global::notary_price.Properties.Settings.Default.Save();
+            Properties.Settings.Default.setting = this.numeric_maliat_tab_setting.Value.ToString() + "," + this.numeric_haghsabt_tab_setting.Value.ToString() + "," + this.numeric_sabtelectroniki_sanad_tab_setting.Value.ToString();
+            Properties.Settings.Default.Save();
         }
 
         private void lbl_maliat_mohasebe_mali_Click(object sender, EventArgs e)
