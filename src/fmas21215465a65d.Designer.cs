@@ -375,7 +375,7 @@ namespace notary_price
           this.btn_site_tahayekonande.TabIndex = 70;
           this.btn_site_tahayekonande.Text = "وب سایت";
           this.btn_site_tahayekonande.UseVisualStyleBackColor = false;
-          this.btn_site_tahayekonande.Click += new System.EventHandler(this.txt_site_tahayekonande_Click);
+          this.btn_site_tahayekonande.Click += new System.EventHandler(this.btn_site_tahayekonande_Click);
           // 
           // label136
           // 

@@ -725,7 +725,7 @@ namespace notary_price
             txt_haghsabt_kadast_rahni_mohasebe_mali.TabIndex = 69;
             txt_haghsabt_kadast_rahni_mohasebe_mali.TabStop = false;
             txt_haghsabt_kadast_rahni_mohasebe_mali.TextAlign = HorizontalAlignment.Center;
-            txt_haghsabt_kadast_rahni_mohasebe_mali.TextChanged += new EventHandler(this.textBox2_TextChanged);
+            txt_haghsabt_kadast_rahni_mohasebe_mali.TextChanged += new EventHandler(this.txt_haghsabt_kadast_rahni_mohasebe_mali_TextChanged);
             label12.BackColor = Color.WhiteSmoke;
             label12.Dock = DockStyle.Top;
             label12.Location = new Point(0, 0);

@@ -310,7 +310,7 @@ namespace notary_price
             this.txt_bahayforosh_sum_gomroki.Size = new System.Drawing.Size(162, 27);
             this.txt_bahayforosh_sum_gomroki.TabIndex = 0;
             this.txt_bahayforosh_sum_gomroki.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_bahayforosh_sum_gomroki.TextChanged += new System.EventHandler(this.txt_bahayforosh_sum_goroki_TextChanged);
+            this.txt_bahayforosh_sum_gomroki.TextChanged += new System.EventHandler(this.txt_bahayforosh_sum_gomroki_TextChanged);
             // 
             // label122
             // 

@@ -25,12 +25,7 @@ namespace notary_price
             // rest of the fee work silently, but the totals loop below still runs.
             try
             {
-                // Only the first of these four accumulators is used; each section below declares
-                // its own local fee.
                 long haghtahrir_tab_mali = 0;
-                long haghtahrir_tab_rahni_mali = 0;
-                long haghtahrir_tab_ghirmali_mali = 0;
-                long haghtahrir_tab_foroshghesti_mali = 0;
 
                 try
                 {
@@ -464,29 +459,25 @@ namespace notary_price
             {
                 if (t2_r1_tab_tanosob_sahm.Text != "" && t3_r1_tab_tanosob_sahm.Text != "" && t4_r1_tab_tanosob_sahm.Text != "")
                 {
-                    double kh1 = 0;
-                    kh1 = Convert.ToDouble(t2_r1_tab_tanosob_sahm.Text) * Convert.ToDouble(t3_r1_tab_tanosob_sahm.Text) / Convert.ToDouble(t4_r1_tab_tanosob_sahm.Text);
+                    double kh1 = Convert.ToDouble(t2_r1_tab_tanosob_sahm.Text) * Convert.ToDouble(t3_r1_tab_tanosob_sahm.Text) / Convert.ToDouble(t4_r1_tab_tanosob_sahm.Text);
 
                     t1_r1_chand_tab_tanasobsahm.Text = kh1.ToString();
                 }
                 if (t1_r2_tab_tanasobsahm.Text != "" && t3_r2_tab_tanasobsahm.Text != "" && t4_r2_tab_tanasobsahm.Text != "")
                 {
-                    double kh2 = 0;
-                    kh2 = Convert.ToDouble(t1_r2_tab_tanasobsahm.Text) * Convert.ToDouble(t4_r2_tab_tanasobsahm.Text) / Convert.ToDouble(t3_r2_tab_tanasobsahm.Text);
+                    double kh2 = Convert.ToDouble(t1_r2_tab_tanasobsahm.Text) * Convert.ToDouble(t4_r2_tab_tanasobsahm.Text) / Convert.ToDouble(t3_r2_tab_tanasobsahm.Text);
 
                     t2_r2_chand_tab_tanasobsahm.Text = kh2.ToString();
                 }
                 if (t1_r3_tab_tanasobsahm.Text != "" && t2_r3_tab_tanasobsahm.Text != "" && t4_r3_tab_tanasobsahm.Text != "")
                 {
-                    double kh1 = 0;
-                    kh1 = Convert.ToDouble(t1_r3_tab_tanasobsahm.Text) * Convert.ToDouble(t4_r3_tab_tanasobsahm.Text) / Convert.ToDouble(t2_r3_tab_tanasobsahm.Text);
+                    double kh1 = Convert.ToDouble(t1_r3_tab_tanasobsahm.Text) * Convert.ToDouble(t4_r3_tab_tanasobsahm.Text) / Convert.ToDouble(t2_r3_tab_tanasobsahm.Text);
 
                     t3_r3_chand_tab_tanasobsahm.Text = kh1.ToString();
                 }
                 if (t1_r4_tab_tanasobsahm.Text != "" && t2_r4_tab_tanasobsahm.Text != "" && t3_r4_tab_tanasobsahm.Text != "")
                 {
-                    double kh1 = 0;
-                    kh1 = Convert.ToDouble(t2_r4_tab_tanasobsahm.Text) * Convert.ToDouble(t3_r4_tab_tanasobsahm.Text) / Convert.ToDouble(t1_r4_tab_tanasobsahm.Text);
+                    double kh1 = Convert.ToDouble(t2_r4_tab_tanasobsahm.Text) * Convert.ToDouble(t3_r4_tab_tanasobsahm.Text) / Convert.ToDouble(t1_r4_tab_tanasobsahm.Text);
 
                     t4_r4_chand_tab_tanasobsahm.Text = kh1.ToString();
                 }
@@ -642,10 +633,7 @@ namespace notary_price
         {
             if (tabControl1.SelectedTab.Name == "tabPage_mohasebe_asnadmali")
                 sum_tab_mohasebe_mali();
-            // Both checks compare against the same name, so this tab is recalculated twice.
             if (tabControl1.SelectedTab.Name == "tabpage_mohasebe_vnaghli")
-                sum_tab_mohasebe_vnaghlie();
-            if(tabControl1.SelectedTab.Name== "tabpage_mohasebe_vnaghli")
                 sum_tab_mohasebe_vnaghlie();
         }
         public static void Buildas65(string key)
@@ -819,7 +807,7 @@ namespace notary_price
             }
         }
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void txt_haghsabt_kadast_rahni_mohasebe_mali_TextChanged(object sender, EventArgs e)
         {
 
         }
